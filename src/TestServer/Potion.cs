@@ -24,7 +24,7 @@ namespace Test_Server {
         private int doses;
 
         /// <summary>
-        /// c constructor that makes a potion class out of 5 params
+        /// constructor that makes a potion class out of 5 params
         /// </summary>
         /// <param name="a_name">The potion's name</param>
         /// <param name="a_color">The potion's color</param>
@@ -39,7 +39,7 @@ namespace Test_Server {
             doses = a_doses;
         }
         /// <summary>
-        /// [default]default constructor that makes a selected potion
+        /// default constructor that makes a selected potion
         /// </summary>
         public Potion() {
             name = "Potion";
